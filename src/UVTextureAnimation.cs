@@ -1,6 +1,9 @@
 [global::System.Serializable]
 public partial class UVTextureAnimation : global::UnityEngine.MonoBehaviour
 {
+    public float scrollU;
+    public float scrollV;
+
     /// <summary>
     /// Each frame moves the main texture offset by scrollU and scrollV times the frame time, so
     /// speeds are in texture repeats per second. With scrollU 0.5 at 60 fps, x grows about 0.0083
